@@ -1,0 +1,341 @@
+using System;
+using System.Buffers.Text;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text.Json;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace WinFormsApp1
+{
+    public partial class Form1 : Form
+    {
+        pokeindex mainPokeIndex;
+        pokemon curPokemon;
+        HttpClient httpClient = new HttpClient();
+        string pokeAPIlink = "https://pokeapi.co/api/v2/";
+
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private async void Form1_Load(object sender, EventArgs e)
+        {
+            // A limit far above the number of entries returns the whole index in a single page, so
+            // no paging is needed.
+            HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "pokemon?limit=100000&offset=0");
+            string responseBody = await response.Content.ReadAsStringAsync();
+            mainPokeIndex = JsonSerializer.Deserialize<pokeindex>(responseBody);
+            foreach (pokeindexResults dex in mainPokeIndex.results)
+            {
+               // Null entries in the results are skipped so that the list box only holds names.
+               if (dex != null) 
+               {
+                    listBox1.Items.Add(dex.name);
+               }
+            }
+            // "1" is passed as the id, so the first entry is shown at startup.
+            GetPokemon("1");
+        }
+        public pokemon GetPokemon(string name)
+        {
+            getPokemonData(name);
+            return curPokemon;
+        }
+
+        public async Task<Image> GetImage(string url)
+        {
+            if (url == null)
+            {
+                // A null sprite URL means there is no image, so a bundled placeholder file is
+                // shown instead.
+                return Image.FromFile("images/No_Image_Available.jpg");
+            }
+            else if (File.Exists("images/" + url.Replace("https://raw.githubusercontent.com/PokeAPI/", "")))
+            {
+                // The cache path mirrors the image URL. The raw.githubusercontent prefix is
+                // stripped and the rest is placed under the images folder, so each sprite URL maps
+                // to exactly one local file.
+                Image i = Image.FromFile("images/" + url.Replace("https://raw.githubusercontent.com/PokeAPI/", ""));
+                return i;
+            }
+            else
+            {
+                // After the download, the same cached path is read back. If the download failed,
+                // FromFile throws and the caller's catch reports it.
+                await DownloadImageAsync(url);       
+                Image i = Image.FromFile("images/" + url.Replace("https://raw.githubusercontent.com/PokeAPI/", ""));
+                return i; 
+            }
+        }
+
+        public async Task getPokemonData(string name)
+        {
+            try
+            {
+                HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "pokemon/" + name);
+                string responseBody = await response.Content.ReadAsStringAsync();
+                curPokemon = JsonSerializer.Deserialize<pokemon>(responseBody);
+                pokemon pokemonSpecies = new pokemon();
+                response = await httpClient.GetAsync(curPokemon.species.url);
+                responseBody = await response.Content.ReadAsStringAsync();
+                pokemonSpecies = JsonSerializer.Deserialize<pokemon>(responseBody);
+                // Species data comes from a second request. These fields are copied onto
+                // curPokemon so that later readers, such as the dex entries window, find them
+                // there.
+                curPokemon.color = pokemonSpecies.color;
+                curPokemon.is_baby = pokemonSpecies.is_baby;
+                curPokemon.is_legendary = pokemonSpecies.is_legendary;
+                curPokemon.egg_groups = pokemonSpecies.egg_groups;
+                curPokemon.flavor_text_entries = pokemonSpecies.flavor_text_entries;
+                curPokemon.growth_rate = pokemonSpecies.growth_rate;
+                curPokemon.is_mythical = pokemonSpecies.is_mythical;
+                curPokemon.shape = pokemonSpecies.shape;
+                curPokemon.names = pokemonSpecies.names;
+                curPokemon.genera = pokemonSpecies.genera;
+
+                try
+                {
+                    pixelBox1.Image = await GetImage(curPokemon.sprites.front_default);
+                    pixelBox2.Image = await GetImage(curPokemon.sprites.front_shiny);
+                    label1.Text = Program.ToTitleCase(curPokemon.name);
+                    // Cleared first because a creature with one type never sets slot 2. Without
+                    // this, the previous creature's second type image would stay on screen.
+                    typeImageSlot1.Image = null;
+                    typeImageSlot2.Image = null;
+                    if (curPokemon.genera != null)
+                    {
+                        foreach (pokemonGenus genus in curPokemon.genera)
+                        {
+                            // If several English genus entries exist, the last one wins.
+                            if (genus.language.name == "en")
+                            {
+                                genusLabel.Text = genus.genus;
+                            }
+                        }
+                    }
+                    //Get the type slots on the pokemon and put the type images in.
+                    foreach (typeData type in curPokemon.types)
+                    {
+                        if (type.slot == 1)
+                        {
+                            string typeid = type.type.url.Replace("https://pokeapi.co/api/v2/type/", "");
+                            typeImageSlot1.Image = getTypeImageById(int.Parse(typeid.Replace("/", "")));
+                        }
+                        if (type.slot == 2)
+                        {
+                            // Same id extraction as slot 1, but this one fills the second type
+                            // image.
+                            string typeid = type.type.url.Replace("https://pokeapi.co/api/v2/type/", "");
+                            typeImageSlot2.Image = getTypeImageById(int.Parse(typeid.Replace("/", "")));
+                        }
+                    }
+                    //Get the stats of a pokemon.
+                    foreach (statData statData in curPokemon.stats)
+                    {
+                        if (statData.stat.name == "hp")
+                        {
+                            hpLabel.Text = statData.base_stat.ToString();
+                        }
+                        else if (statData.stat.name == "attack")
+                        {
+                            attackLabel.Text = statData.base_stat.ToString();
+                        }
+                        else if (statData.stat.name == "defense")
+                        {
+                            defenceLabel.Text = statData.base_stat.ToString();
+                        }
+                        else if (statData.stat.name == "special-attack")
+                        {
+                            specAttackLabel.Text = statData.base_stat.ToString();
+                        }
+                        else if (statData.stat.name == "special-defense")
+                        {
+                            specDefenceLabel.Text = statData.base_stat.ToString();
+                        }
+                        else if (statData.stat.name == "speed")
+                        {
+                            speedLabel.Text = statData.base_stat.ToString();
+                        }
+                    }
+                    //Get all moves that a pokemon can learn
+                    movesListBox.Items.Clear();
+                    foreach (PokemonMoveData moveData in curPokemon.moves)
+                    {
+                        movesListBox.Items.Add(moveData.move.name);
+                    }
+                    foreach (AbilitySlot curAbility in curPokemon.abilities)
+                    {
+                        string abilitydescription = "";
+                        HttpResponseMessage responses = await httpClient.GetAsync(curAbility.ability.url);
+                        string responseBodys = await responses.Content.ReadAsStringAsync();
+                        AbilityDetails abilityObj = JsonSerializer.Deserialize<AbilityDetails>(responseBodys);
+                        if (abilityObj.effect_entries != null)
+                        {
+                            foreach (AbilityEffectEntry effectEntry in abilityObj.effect_entries)
+                            {
+                                if (effectEntry.language.name == "en")
+                                {
+                                    // As with the genus, the last English effect entry is the one
+                                    // shown.
+                                    abilitydescription = effectEntry.effect;
+                                }
+                            }
+                        }
+                        else
+                        {
+                            label1.Text = "its not working";
+                        }
+
+                        // Slot 1 fills the first ability tab and slot 3 fills the second.
+                        // Abilities in any other slot are fetched but not displayed.
+                        if (curAbility.slot == 1)
+                        {
+                            ability1Name.Text = curAbility.ability.name;
+                            ability1Desc.Text = abilitydescription;
+                        }
+                        if (curAbility.slot == 3)
+                        {
+                            ability2Name.Text = curAbility.ability.name;
+                            ability2Desc.Text = abilitydescription;
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    // This catch covers image loading, file parsing and UI filling. The outer
+                    // catch handles only HttpRequestException, so other failures from the first
+                    // two requests are not caught there.
+                    label1.Text = "Error: " + e.Message;
+                }
+
+            }
+            catch (HttpRequestException e) 
+            {
+                label1.Text = "Error: " + e.Message;
+            }
+        }
+
+        private async Task DownloadImageAsync(string url)
+        {
+            // Create an instance of HttpClient
+            using (HttpClient client = new HttpClient())
+            {
+                try
+                {
+                    // Send an HTTP GET request to download the image
+                    byte[] imageBytes = await client.GetByteArrayAsync(url);
+                    // Extract the relative path from the URL
+                    string baseUrl = "https://raw.githubusercontent.com/PokeAPI/";
+                    // Only URLs under this prefix can be turned into a cache path. Any other URL
+                    // raises here, the error is shown in label1, and nothing is written to disk.
+                    if (!url.StartsWith(baseUrl))
+                    {
+
+                        throw new ArgumentException("Invalid URL format.");
+                    }
+                    // For example, a URL of the base followed by "sprites/master/x.png" gives the
+                    // relative path "sprites/master/x.png".
+                    string relativePath = url.Substring(baseUrl.Length);
+
+                    // Combine the relative path with the current working directory to form the local file path
+                    string filePath = Path.Combine("Images", relativePath);
+
+                    // Ensure that the directory exists
+                    string directoryPath = Path.GetDirectoryName(filePath);
+                    // Nested sprite folders may not exist on first download, and
+                    // WriteAllBytesAsync does not create them.
+                    if (!Directory.Exists(directoryPath))
+                    {
+                        Directory.CreateDirectory(directoryPath);
+                    }
+
+                    // Write the downloaded image to the local file
+                    await File.WriteAllBytesAsync(filePath, imageBytes);
+
+                    Console.WriteLine("Image downloaded and saved to: " + filePath);
+                }
+                catch (Exception e)
+                {
+                    label1.Text = "Error: " + e.Message;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Type images are looked up by numeric id as images/types/{id}.png. A missing file makes
+        /// FromFile throw.
+        /// </summary>
+        public Image getTypeImageById(int id) 
+        {
+            string path = "images/types/";
+            Image image = Image.FromFile(path + id.ToString() + ".png");
+            return image;
+        }
+        public async Task getMove(string name)
+        {
+            try
+            {
+                HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "move/" + name);
+                string responseBody = await response.Content.ReadAsStringAsync();
+                moveDetails move = JsonSerializer.Deserialize<moveDetails>(responseBody);
+                string typeUrl = move.type.url.Replace("https://pokeapi.co/api/v2/type/", "");
+                typeUrl = typeUrl.Replace("/", "");
+                // Only the first effect entry is used. An empty list throws, and the error is
+                // shown in label1 by the catch below.
+                moveform moveform = new moveform(getTypeImageById(int.Parse(typeUrl)), move.name, move.effect_entries[0].effect, move.effect_entries[0].short_effect, move.pp, move.priority, move.power, move.accuracy, move.damage_class);
+                moveform.Show();
+            }
+            catch (Exception e)
+            {
+                label1.Text = e.Message;
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            if (listBox1.SelectedIndex >= 0) 
+            {
+                // Items hold the plain name strings added in Form1_Load, so the cast to String
+                // holds.
+                string name = (String)listBox1.Items[listBox1.SelectedIndex];
+                GetPokemon(name);
+            }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (movesListBox.SelectedIndex >= 0)
+            {
+                // Items hold the move names added while filling movesListBox.
+                string name = (String)movesListBox.Items[movesListBox.SelectedIndex];
+                getMove(name);
+            }
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            Random rand = new Random();
+            // The random number is passed as an id string rather than a name. Its range runs from
+            // 0 up to one less than the list count.
+            GetPokemon(rand.Next(0,listBox1.Items.Count).ToString());
+        }
+
+        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            // The flavor texts and names used here come from the species fields copied in
+            // getPokemonData. They stay null until a creature has loaded.
+            dex_entries dex_Entries = new dex_entries(curPokemon.flavor_text_entries, curPokemon.names, curPokemon.name);
+            dex_Entries.Show();
+        }
+    }
+}
