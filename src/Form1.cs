@@ -248,14 +248,14 @@ namespace WinFormsApp1
                     // Ensure that the directory exists
                     string directoryPath = Path.GetDirectoryName(filePath);
                     // Nested sprite folders may not exist on first download, and
-                    // WriteAllBytesAsync does not create them.
+                    // WriteAllBytes does not create them.
                     if (!Directory.Exists(directoryPath))
                     {
                         Directory.CreateDirectory(directoryPath);
                     }
 
                     // Write the downloaded image to the local file
-                    await File.WriteAllBytesAsync(filePath, imageBytes);
+                    File.WriteAllBytes(filePath, imageBytes);
 
                     Console.WriteLine("Image downloaded and saved to: " + filePath);
                 }
