@@ -15,7 +15,8 @@ namespace WinFormsApp1
         pokeindex mainPokeIndex;
         pokemon curPokemon;
         HttpClient httpClient = new HttpClient();
-        string pokeAPIlink = "https://pokeapi.co/api/v2/";
+        string pokeAPIlink = Environment.GetEnvironmentVariable("POKEAPI_LINK") ?? "https://pokeapi.co/api/v2/";
+        string spriteLink = Environment.GetEnvironmentVariable("SPRITE_LINK") ?? "https://raw.githubusercontent.com/PokeAPI/";
 
 
         public Form1()
@@ -55,12 +56,12 @@ namespace WinFormsApp1
                 // shown instead.
                 return Image.FromFile("images/No_Image_Available.jpg");
             }
-            else if (File.Exists("images/" + url.Replace("https://raw.githubusercontent.com/PokeAPI/", "")))
+            else if (File.Exists("images/" + url.Replace(spriteLink, "")))
             {
                 // The cache path mirrors the image URL. The raw.githubusercontent prefix is
                 // stripped and the rest is placed under the images folder, so each sprite URL maps
                 // to exactly one local file.
-                Image i = Image.FromFile("images/" + url.Replace("https://raw.githubusercontent.com/PokeAPI/", ""));
+                Image i = Image.FromFile("images/" + url.Replace(spriteLink, ""));
                 return i;
             }
             else
@@ -68,7 +69,7 @@ namespace WinFormsApp1
                 // After the download, the same cached path is read back. If the download failed,
                 // FromFile throws and the caller's catch reports it.
                 await DownloadImageAsync(url);       
-                Image i = Image.FromFile("images/" + url.Replace("https://raw.githubusercontent.com/PokeAPI/", ""));
+                Image i = Image.FromFile("images/" + url.Replace(spriteLink, ""));
                 return i; 
             }
         }
@@ -123,14 +124,14 @@ namespace WinFormsApp1
                     {
                         if (type.slot == 1)
                         {
-                            string typeid = type.type.url.Replace("https://pokeapi.co/api/v2/type/", "");
+                            string typeid = type.type.url.Replace(pokeAPIlink + "type/", "");
                             typeImageSlot1.Image = getTypeImageById(int.Parse(typeid.Replace("/", "")));
                         }
                         if (type.slot == 2)
                         {
                             // Same id extraction as slot 1, but this one fills the second type
                             // image.
-                            string typeid = type.type.url.Replace("https://pokeapi.co/api/v2/type/", "");
+                            string typeid = type.type.url.Replace(pokeAPIlink + "type/", "");
                             typeImageSlot2.Image = getTypeImageById(int.Parse(typeid.Replace("/", "")));
                         }
                     }
@@ -230,7 +231,7 @@ namespace WinFormsApp1
                     // Send an HTTP GET request to download the image
                     byte[] imageBytes = await client.GetByteArrayAsync(url);
                     // Extract the relative path from the URL
-                    string baseUrl = "https://raw.githubusercontent.com/PokeAPI/";
+                    string baseUrl = spriteLink;
                     // Only URLs under this prefix can be turned into a cache path. Any other URL
                     // raises here, the error is shown in label1, and nothing is written to disk.
                     if (!url.StartsWith(baseUrl))
@@ -243,7 +244,7 @@ namespace WinFormsApp1
                     string relativePath = url.Substring(baseUrl.Length);
 
                     // Combine the relative path with the current working directory to form the local file path
-                    string filePath = Path.Combine("Images", relativePath);
+                    string filePath = Path.Combine("images", relativePath);
 
                     // Ensure that the directory exists
                     string directoryPath = Path.GetDirectoryName(filePath);
@@ -283,7 +284,7 @@ namespace WinFormsApp1
                 HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "move/" + name);
                 string responseBody = await response.Content.ReadAsStringAsync();
                 moveDetails move = JsonSerializer.Deserialize<moveDetails>(responseBody);
-                string typeUrl = move.type.url.Replace("https://pokeapi.co/api/v2/type/", "");
+                string typeUrl = move.type.url.Replace(pokeAPIlink + "type/", "");
                 typeUrl = typeUrl.Replace("/", "");
                 // Only the first effect entry is used. An empty list throws, and the error is
                 // shown in label1 by the catch below.
@@ -320,9 +321,9 @@ namespace WinFormsApp1
         private void button3_Click(object sender, EventArgs e)
         {
             Random rand = new Random();
-            // The random number is passed as an id string rather than a name. Its range runs from
-            // 0 up to one less than the list count.
-            GetPokemon(rand.Next(0,listBox1.Items.Count).ToString());
+            // The random number is passed as an id string rather than a name. Ids run from 1 up to
+            // the list count.
+            GetPokemon(rand.Next(1,listBox1.Items.Count + 1).ToString());
         }
 
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
