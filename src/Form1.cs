@@ -26,25 +26,32 @@ namespace WinFormsApp1
 
         private async void Form1_Load(object sender, EventArgs e)
         {
-            // A limit far above the number of entries returns the whole index in a single page, so
-            // no paging is needed.
-            HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "pokemon?limit=100000&offset=0");
-            string responseBody = await response.Content.ReadAsStringAsync();
-            mainPokeIndex = JsonSerializer.Deserialize<pokeindex>(responseBody);
-            foreach (pokeindexResults dex in mainPokeIndex.results)
+            try
             {
-               // Null entries in the results are skipped so that the list box only holds names.
-               if (dex != null) 
-               {
-                    listBox1.Items.Add(dex.name);
-               }
+                // A limit far above the number of entries returns the whole index in a single page, so
+                // no paging is needed.
+                HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "pokemon?limit=100000&offset=0");
+                string responseBody = await response.Content.ReadAsStringAsync();
+                mainPokeIndex = JsonSerializer.Deserialize<pokeindex>(responseBody);
+                foreach (pokeindexResults dex in mainPokeIndex.results)
+                {
+                   // Null entries in the results are skipped so that the list box only holds names.
+                   if (dex != null) 
+                   {
+                        listBox1.Items.Add(dex.name);
+                   }
+                }
+            }
+            catch (Exception ex)
+            {
+                label1.Text = "Error: " + ex.Message;
             }
             // "1" is passed as the id, so the first entry is shown at startup.
-            GetPokemon("1");
+            await GetPokemon("1");
         }
-        public pokemon GetPokemon(string name)
+        public async Task<pokemon> GetPokemon(string name)
         {
-            getPokemonData(name);
+            await getPokemonData(name);
             return curPokemon;
         }
 
@@ -108,6 +115,9 @@ namespace WinFormsApp1
                     // this, the previous creature's second type image would stay on screen.
                     typeImageSlot1.Image = null;
                     typeImageSlot2.Image = null;
+                    // Cleared for the same reason: a creature with no slot 3 ability never sets it.
+                    ability2Name.Text = "";
+                    ability2Desc.Text = "";
                     if (curPokemon.genera != null)
                     {
                         foreach (pokemonGenus genus in curPokemon.genera)
@@ -209,13 +219,13 @@ namespace WinFormsApp1
                 catch (Exception e)
                 {
                     // This catch covers image loading, file parsing and UI filling. The outer
-                    // catch handles only HttpRequestException, so other failures from the first
-                    // two requests are not caught there.
+                    // catch covers the first two requests, such as a not-found body for an
+                    // unknown id.
                     label1.Text = "Error: " + e.Message;
                 }
 
             }
-            catch (HttpRequestException e) 
+            catch (Exception e) 
             {
                 label1.Text = "Error: " + e.Message;
             }
@@ -334,9 +344,12 @@ namespace WinFormsApp1
         private void button4_Click(object sender, EventArgs e)
         {
             // The flavor texts and names used here come from the species fields copied in
-            // getPokemonData. They stay null until a creature has loaded.
-            dex_entries dex_Entries = new dex_entries(curPokemon.flavor_text_entries, curPokemon.names, curPokemon.name);
-            dex_Entries.Show();
+            // getPokemonData. They stay null until a creature has loaded, so nothing opens before.
+            if (curPokemon != null && curPokemon.flavor_text_entries != null)
+            {
+                dex_entries dex_Entries = new dex_entries(curPokemon.flavor_text_entries, curPokemon.names, curPokemon.name);
+                dex_Entries.Show();
+            }
         }
     }
 }

@@ -96,7 +96,12 @@ namespace WinFormsApp1
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Clear first, or the new panels append to the old ones.
+            // Clear first, or the new panels append to the old ones. Disposing them frees their
+            // window handles.
+            foreach (Control panel in flowLayoutPanel1.Controls.Cast<Control>().ToList())
+            {
+                panel.Dispose();
+            }
             flowLayoutPanel1.Controls.Clear();
             // This reads Text rather than SelectedItem, so typed text is used too. A language with
             // no entries shows no panels.

@@ -11,12 +11,18 @@ namespace WinFormsApp1.Tests
     {
         public string spriteLink;
 
-        public stubFixture()
+        public static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
+            return port;
+        }
+
+        public stubFixture()
+        {
+            int port = FreePort();
             stubServer.Start(port);
             spriteLink = "http://127.0.0.1:" + port + "/sprites/";
             Environment.SetEnvironmentVariable("POKEAPI_LINK", "http://127.0.0.1:" + port + "/api/v2/");
@@ -108,6 +114,19 @@ namespace WinFormsApp1.Tests
         }
 
         [Fact]
+        public void Start_WithNoNetwork_ShowsTheErrorAndOpenDexOpensNothing()
+        {
+            string link = Environment.GetEnvironmentVariable("POKEAPI_LINK");
+            Environment.SetEnvironmentVariable("POKEAPI_LINK", "http://127.0.0.1:" + stubFixture.FreePort() + "/api/v2/");
+            Form1 offline = new Form1();
+            Environment.SetEnvironmentVariable("POKEAPI_LINK", link);
+            offline.Show();
+            WaitFor(() => Text(offline, "label1").StartsWith("Error"));
+            Find<Button>(offline, "button4").PerformClick();
+            Assert.Empty(Application.OpenForms.OfType<dex_entries>());
+        }
+
+        [Fact]
         public void GetPokemon_ShowsTheSelectedCreature()
         {
             Show("driftkelp");
@@ -116,6 +135,11 @@ namespace WinFormsApp1.Tests
             Assert.Equal("66", Text(form, "hpLabel"));
             Assert.Equal(new[] { "pebble-toss", "smolder-glare" }, Find<ListBox>(form, "movesListBox").Items.Cast<string>());
             Assert.Equal("stone-skin", Text(form, "ability1Name"));
+            // An id that doesn't exist shows the error.
+            Find<Label>(form, "label1").Text = "";
+            form.GetPokemon("0");
+            WaitFor(() => Text(form, "label1") != "");
+            Assert.StartsWith("Error", Text(form, "label1"));
         }
 
         [Fact]
