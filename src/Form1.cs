@@ -68,16 +68,14 @@ namespace WinFormsApp1
                 // The cache path mirrors the image URL. The raw.githubusercontent prefix is
                 // stripped and the rest is placed under the images folder, so each sprite URL maps
                 // to exactly one local file.
-                Image i = Image.FromFile("images/" + url.Replace(spriteLink, ""));
-                return i;
+                return Image.FromFile("images/" + url.Replace(spriteLink, ""));
             }
             else
             {
                 // After the download, the same cached path is read back. If the download failed,
                 // FromFile throws and the caller's catch reports it.
                 await DownloadImageAsync(url);       
-                Image i = Image.FromFile("images/" + url.Replace(spriteLink, ""));
-                return i; 
+                return Image.FromFile("images/" + url.Replace(spriteLink, ""));
             }
         }
 
@@ -88,10 +86,9 @@ namespace WinFormsApp1
                 HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "pokemon/" + name);
                 string responseBody = await response.Content.ReadAsStringAsync();
                 curPokemon = JsonSerializer.Deserialize<pokemon>(responseBody);
-                pokemon pokemonSpecies = new pokemon();
                 response = await httpClient.GetAsync(curPokemon.species.url);
                 responseBody = await response.Content.ReadAsStringAsync();
-                pokemonSpecies = JsonSerializer.Deserialize<pokemon>(responseBody);
+                pokemon pokemonSpecies = JsonSerializer.Deserialize<pokemon>(responseBody);
                 // Species data comes from a second request. These fields are copied onto
                 // curPokemon so that later readers, such as the dex entries window, find them
                 // there.
@@ -240,18 +237,17 @@ namespace WinFormsApp1
                 {
                     // Send an HTTP GET request to download the image
                     byte[] imageBytes = await client.GetByteArrayAsync(url);
-                    // Extract the relative path from the URL
-                    string baseUrl = spriteLink;
-                    // Only URLs under this prefix can be turned into a cache path. Any other URL
+                    // Only URLs under spriteLink can be turned into a cache path. Any other URL
                     // raises here, the error is shown in label1, and nothing is written to disk.
-                    if (!url.StartsWith(baseUrl))
+                    if (!url.StartsWith(spriteLink))
                     {
 
                         throw new ArgumentException("Invalid URL format.");
                     }
-                    // For example, a URL of the base followed by "sprites/master/x.png" gives the
+                    // Extract the relative path from the URL
+                    // For example, spriteLink followed by "sprites/master/x.png" gives the
                     // relative path "sprites/master/x.png".
-                    string relativePath = url.Substring(baseUrl.Length);
+                    string relativePath = url.Substring(spriteLink.Length);
 
                     // Combine the relative path with the current working directory to form the local file path
                     string filePath = Path.Combine("images", relativePath);
@@ -284,8 +280,7 @@ namespace WinFormsApp1
         public Image getTypeImageById(int id) 
         {
             string path = "images/types/";
-            Image image = Image.FromFile(path + id.ToString() + ".png");
-            return image;
+            return Image.FromFile(path + id.ToString() + ".png");
         }
         public async Task getMove(string name)
         {

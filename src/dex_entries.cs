@@ -72,7 +72,7 @@ namespace WinFormsApp1
                     label1.MaximumSize = new Size(1000, this.MaximumSize.Height);
                     panel.Controls.Add(label);
                     panel.Controls.Add(label1);
-                    panel.Size = new Size((panel.Size).Width, label1.Bottom + label.Top);
+                    panel.Size = new Size(panel.Size.Width, label1.Bottom + label.Top);
                     flowLayoutPanel1.Controls.Add(panel);
                 }
             }
