@@ -179,9 +179,9 @@ namespace WinFormsApp1
                     foreach (AbilitySlot curAbility in curPokemon.abilities)
                     {
                         string abilitydescription = "";
-                        HttpResponseMessage responses = await httpClient.GetAsync(curAbility.ability.url);
-                        string responseBodys = await responses.Content.ReadAsStringAsync();
-                        AbilityDetails abilityObj = JsonSerializer.Deserialize<AbilityDetails>(responseBodys);
+                        HttpResponseMessage abilityResponse = await httpClient.GetAsync(curAbility.ability.url);
+                        string abilityResponseBody = await abilityResponse.Content.ReadAsStringAsync();
+                        AbilityDetails abilityObj = JsonSerializer.Deserialize<AbilityDetails>(abilityResponseBody);
                         if (abilityObj.effect_entries != null)
                         {
                             foreach (AbilityEffectEntry effectEntry in abilityObj.effect_entries)
@@ -289,11 +289,11 @@ namespace WinFormsApp1
                 HttpResponseMessage response = await httpClient.GetAsync(pokeAPIlink + "move/" + name);
                 string responseBody = await response.Content.ReadAsStringAsync();
                 moveDetails move = JsonSerializer.Deserialize<moveDetails>(responseBody);
-                string typeUrl = move.type.url.Replace(pokeAPIlink + "type/", "");
-                typeUrl = typeUrl.Replace("/", "");
+                string typeid = move.type.url.Replace(pokeAPIlink + "type/", "");
+                typeid = typeid.Replace("/", "");
                 // Only the first effect entry is used. An empty list throws, and the error is
                 // shown in label1 by the catch below.
-                moveform moveform = new moveform(getTypeImageById(int.Parse(typeUrl)), move.name, move.effect_entries[0].effect, move.effect_entries[0].short_effect, move.pp, move.priority, move.power, move.accuracy, move.damage_class);
+                moveform moveform = new moveform(getTypeImageById(int.Parse(typeid)), move.name, move.effect_entries[0].effect, move.effect_entries[0].short_effect, move.pp, move.priority, move.power, move.accuracy, move.damage_class);
                 moveform.Show();
             }
             catch (Exception e)

@@ -59,20 +59,20 @@ namespace WinFormsApp1
                     // "fire-breathing" and "hot -\ncold" becomes "hot - cold".
                     text = text.Replace("\f", "\n").Replace("\u00AD\n", "").Replace("\u00AD", "").Replace(" -\n", " - ").Replace("-\n", "-").Replace("\n", " ");
                     Panel panel = new Panel() { Size = new Size(1050, 300), BorderStyle = BorderStyle.FixedSingle };
-                    Label label = new Label();
-                    label.Text = Program.ToTitleCase(dexEntry.version.name);
-                    Label label1 = new Label();
-                    label1.Text = text;
-                    label1.Location = new Point(10, 80);
-                    label.Location = new Point(10, 10);
-                    label.AutoSize = true;
-                    label.Font = new Font(label.Font.FontFamily, 16);
-                    label1.AutoSize = true;
+                    Label versionLabel = new Label();
+                    versionLabel.Text = Program.ToTitleCase(dexEntry.version.name);
+                    Label textLabel = new Label();
+                    textLabel.Text = text;
+                    textLabel.Location = new Point(10, 80);
+                    versionLabel.Location = new Point(10, 10);
+                    versionLabel.AutoSize = true;
+                    versionLabel.Font = new Font(versionLabel.Font.FontFamily, 16);
+                    textLabel.AutoSize = true;
                     // The text wraps at 1000 px inside the 1050 px panel.
-                    label1.MaximumSize = new Size(1000, this.MaximumSize.Height);
-                    panel.Controls.Add(label);
-                    panel.Controls.Add(label1);
-                    panel.Size = new Size(panel.Size.Width, label1.Bottom + label.Top);
+                    textLabel.MaximumSize = new Size(1000, this.MaximumSize.Height);
+                    panel.Controls.Add(versionLabel);
+                    panel.Controls.Add(textLabel);
+                    panel.Size = new Size(panel.Size.Width, textLabel.Bottom + versionLabel.Top);
                     flowLayoutPanel1.Controls.Add(panel);
                 }
             }
